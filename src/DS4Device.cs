@@ -1,5 +1,3 @@
-using System.Collections.Concurrent;
-
 namespace DS4Engine
 {
     public enum ConnectionType : byte { BT, USB };
